@@ -1,0 +1,12 @@
+namespace Telegram.Bot;
+
+/// <summary>
+/// Provides a token.
+/// </summary>
+public interface ITelegramBotTokenProvider
+{
+    /// <summary>
+    /// BotToken.
+    /// </summary>
+    string Token { get; }
+}
